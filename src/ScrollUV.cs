@@ -10,6 +10,7 @@ using UnityEngine;
 	public float scrollSpeed_Y  = 0.5F;
 	
 	public virtual void  Update (){
+		GetComponent<Renderer>().material.mainTextureOffset = new Vector2(scrollSpeed_X, scrollSpeed_Y) * Time.time;
 	}
 	public virtual void Main (){
 	}
